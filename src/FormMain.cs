@@ -9,6 +9,66 @@ namespace Real_Estate_Managemeng_System
 
     public partial class FormMain : Form
     {
+        private static FormMain instance;
+
+        private DbOperator dbOperator = DbOperator.GetInstance();
+
+        /// <summary>
+        /// 房源列表的当前行
+        /// </summary>
+        public int iCurrentHouseRow;
+
+        /// <summary>
+        /// 客户列表的当前行
+        /// </summary>
+        public int iCurrentClientRow;
+
+        /// <summary>
+        /// 显示房源页面时为真，显示客户页面时为假
+        /// </summary>
+        public bool isHouseView = true;
+
+        public FormMain()
+        {
+            InitializeComponent();
+            BulletinBoard.Register(BulletinBoard.AddressBook.FRM_REAL, this.OnMessage);
+        }
+
+        public static FormMain GetInstance()
+        {
+            if (instance == null)
+            {
+                instance = new FormMain();
+            }
+
+            return instance;
+        }
+
+        private void FormMain_Load(object sender, EventArgs e)
+        {
+            this.bindingSource_House.DataSource = this.dbOperator.DoSearchHouseInfo();
+            this.bindingSource_Client.DataSource = this.dbOperator.DoSearchClientInfo();
+            this.LoadDropDown();
+            ShowPanel(this.splitHouseClient, true);
+            this.treeView_House.SelectedNode = this.treeView_House.Nodes[0];
+            this.treeView_Client.SelectedNode = this.treeView_Client.Nodes[0];
+        }
+
+        /// <summary>
+        /// 收到公告板的消息
+        /// </summary>
+        private void OnMessage(BulletinBoard.MessageBook message, object content)
+        {
+            if (message == BulletinBoard.MessageBook.MSG_REFRESH_CLIENT_VIEW)
+            {
+                this.dbOperator.DoRefreshClientInfo();
+            }
+            else if (message == BulletinBoard.MessageBook.MSG_REFRESH_DROP_DOWN)
+            {
+                this.LoadDropDown();
+            }
+        }
+
         protected override void Dispose(bool disposing)
         {
             // The components container may be null when the designer added no components.

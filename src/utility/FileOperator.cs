@@ -1,4 +1,7 @@
+using System.Collections.Generic;
+using System.IO;
 using System.Windows.Forms;
+using ExcelDataReader;
 
 namespace Real_Estate_Managemeng_System.Utility
 {
@@ -88,5 +91,27 @@ namespace Real_Estate_Managemeng_System.Utility
 
             return fileName;
         }
-    }
+    
+        /// <summary>
+        /// 读出Excel文件第一个工作表的各行，每个单元格为文本
+        /// </summary>
+        public static List<string[]> ReadExcel(string fileName)
+        {
+            List<string[]> rows = new List<string[]>();
+            using (FileStream stream = File.Open(fileName, FileMode.Open, FileAccess.Read))
+            using (IExcelDataReader reader = ExcelReaderFactory.CreateReader(stream))
+            {
+                while (reader.Read())
+                {
+                    string[] row = new string[reader.FieldCount];
+                    for (int i = 0; i < row.Length; i++)
+                    {
+                        row[i] = reader.IsDBNull(i) ? string.Empty : reader.GetValue(i).ToString();
+                    }
+                    rows.Add(row);
+                }
+            }
+            return rows;
+        }
+}
 }
