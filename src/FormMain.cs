@@ -32,6 +32,24 @@ namespace Real_Estate_Managemeng_System
         {
             InitializeComponent();
             BulletinBoard.Register(BulletinBoard.AddressBook.FRM_REAL, this.OnMessage);
+            RebindOnChange(this.grid_HouseInfo, this.bindingSource_House);
+            RebindOnChange(this.grid_ClientInfo, this.bindingSource_Client);
+            RebindOnChange(this.gridMatchHouse, this.bindingSource_MatchHouse);
+            RebindOnChange(this.gridMatchClient, this.bindingSource_MatchClient);
+            RebindOnChange(this.gridClientFollow, this.bindingSourceClientFollow);
+        }
+
+        /// <summary>
+        /// Mono的DataGridView只在设置DataSource时按DataPropertyName对应各列，
+        /// 所以数据源换了新表时，表格要重新设置DataSource
+        /// </summary>
+        private static void RebindOnChange(DataGridView grid, BindingSource source)
+        {
+            source.DataSourceChanged += delegate
+            {
+                grid.DataSource = null;
+                grid.DataSource = source;
+            };
         }
 
         public static FormMain GetInstance()
