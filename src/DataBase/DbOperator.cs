@@ -115,7 +115,7 @@ namespace Real_Estate_Managemeng_System.DataBase
         /// </summary>
         public void DoModifyHouseInfo(int row, string column, string value)
         {
-            HouseTable.DefaultView[row][column] = value;
+            HouseTable.DefaultView[row].Row[column] = value;
             DbManager.houseAdapter.Update(HouseTable);
         }
 
@@ -202,7 +202,7 @@ namespace Real_Estate_Managemeng_System.DataBase
         /// </summary>
         public void DoModifyClientInfo(int row, string column, string value)
         {
-            ClientTable.DefaultView[row][column] = value;
+            ClientTable.DefaultView[row].Row[column] = value;
             DbManager.clientAdapter.Update(ClientTable);
         }
 

@@ -137,10 +137,10 @@ namespace Real_House.Tests
         /// <summary>
         /// Answers the next modal window of type T (by its type name) once it is shown.
         /// </summary>
-        public static void Answer(string typeName, Action<Form> answer)
+        public static void Answer(string typeName, Action<Form> answer, int interval = 50)
         {
             Timer timer = new Timer();
-            timer.Interval = 50;
+            timer.Interval = interval;
             timer.Tick += delegate
             {
                 foreach (Form form in Application.OpenForms)
@@ -175,5 +175,34 @@ namespace Real_House.Tests
             object value = Get<DataGridView>(form, gridName).Rows[row].Cells[column].Value;
             return value == null ? string.Empty : value.ToString();
         }
-    }
+    
+        /// <summary>
+        /// Answers the next file dialog with a file name, as a user who types it and presses the
+        /// dialog's Open or Save button; it waits until the dialog has shown its folder.
+        /// </summary>
+        public static void AnswerFile(string fileName)
+        {
+            Answer("DialogForm", delegate (Form dialog)
+            {
+                Control[] controls = new Control[dialog.Controls.Count];
+                dialog.Controls.CopyTo(controls, 0);
+                ComboBox name = null;
+                foreach (Control control in controls)
+                {
+                    if (control.GetType() == typeof(ComboBox))
+                    {
+                        name = (ComboBox)control;
+                    }
+                }
+                name.Text = fileName;
+                foreach (Control control in controls)
+                {
+                    if (control is Button && (control.Text == "Open" || control.Text == "Save"))
+                    {
+                        ((Button)control).PerformClick();
+                    }
+                }
+            }, 500);
+        }
+}
 }
