@@ -724,7 +724,7 @@ namespace Real_Estate_Managemeng_System
             string fileName = FileOperator.selectFileToInput("xls File(*.xls)|*.xls");
             if (fileName != string.Empty)
             {
-                ShowSide(true, this.TMenu_View_HouseManage);
+                this.btnHouseMng_Click(sender, e);
                 this.dbOperator.DoImportHouseInfo(fileName);
             }
         }
@@ -734,7 +734,7 @@ namespace Real_Estate_Managemeng_System
             string fileName = FileOperator.selectFileToInput("xls File(*.xls)|*.xls");
             if (fileName != string.Empty)
             {
-                ShowSide(false, this.TMenu_View_ClientManage);
+                this.btnClientMng_Click(sender, e);
                 this.dbOperator.DoImportClientInfo(fileName);
             }
         }

@@ -91,7 +91,7 @@ namespace Real_Estate_Managemeng_System.Utility
 
             return fileName;
         }
-    
+
         /// <summary>
         /// 读出Excel文件第一个工作表的各行，每个单元格为文本
         /// </summary>
@@ -113,5 +113,5 @@ namespace Real_Estate_Managemeng_System.Utility
             }
             return rows;
         }
-}
+    }
 }

@@ -19,9 +19,11 @@ namespace Real_House.Tests
         {
             FormMain form = Ui.Main();
             Ui.House("F004", "出售", "东城区", "阳光花园", 90, 2, 80, 0);
+            Ui.Click(form, "btnRecycle_Click");
             Ui.AnswerFile(Data("houses.xls"));
             Ui.Click(form, "TMenu_Regist_ImportHouseData_Click");
 
+            Assert.True(Ui.Get<ToolStripMenuItem>(form, "TMenu_View_HouseManage").Checked);
             Assert.Equal(3, Ui.Rows(form, "grid_HouseInfo"));
             Assert.Equal("F005", Ui.Cell(form, "grid_HouseInfo", 1, "ColCode"));
             Assert.Equal("导入花园", Ui.Cell(form, "grid_HouseInfo", 1, "ColHouseName"));
@@ -34,6 +36,7 @@ namespace Real_House.Tests
         {
             FormMain form = Ui.Main();
             Ui.Click(form, "btnClientMng_Click");
+            Ui.Click(form, "btnRecycle_Click");
             Ui.AnswerFile(Data("clients.xls"));
             Ui.Click(form, "TBar_Btn_Input_Click");
 

@@ -44,6 +44,23 @@ namespace Real_House.Tests
         }
 
         [Fact]
+        public void AHouseWhoseNameIsLeftAsADashIsRefused()
+        {
+            FormMain form = Ui.Main();
+            Ui.Click(form, "btnHouseMng_Click");
+            Ui.Answer("FormHouse", delegate (Form dialog)
+            {
+                Ui.Answer("MessageBoxForm", delegate (Form box) { box.Close(); });
+                Ui.Call(dialog, "DoOkProcess");
+                Assert.True(dialog.Visible);
+                dialog.Close();
+            });
+            Ui.Click(form, "TMenu_Regist_RegistHouse_Click");
+
+            Assert.Equal(0, Ui.Rows(form, "grid_HouseInfo"));
+        }
+
+        [Fact]
         public void RegisteringAndCopyingHousesGiveCodesByTheRule()
         {
             FormMain form = Ui.Main();

@@ -175,7 +175,7 @@ namespace Real_House.Tests
             object value = Get<DataGridView>(form, gridName).Rows[row].Cells[column].Value;
             return value == null ? string.Empty : value.ToString();
         }
-    
+
         /// <summary>
         /// Answers the next file dialog with a file name, as a user who types it and presses the
         /// dialog's Open or Save button; it waits until the dialog has shown its folder.
@@ -204,5 +204,5 @@ namespace Real_House.Tests
                 }
             }, 500);
         }
-}
+    }
 }

@@ -54,11 +54,12 @@ namespace Real_Estate_Managemeng_System.View.TopFace
         }
 
         /// <summary>
-        /// 从各输入框收集房源资料；物业名称为空时提示并返回null
+        /// 从各输入框收集房源资料；物业名称为空或为"-"（未设）时提示并返回null
         /// </summary>
         public House CollectHouseData()
         {
-            if (boxes["物业名称"].Text.Trim() == string.Empty)
+            string name = boxes["物业名称"].Text.Trim();
+            if (name == string.Empty || name == "-")
             {
                 MessageBox.Show("请输入物业名称。", "房源登记", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return null;

@@ -62,7 +62,7 @@ namespace Real_Estate_Managemeng_System.View.TopFace
             button.Click += click;
             return button;
         }
-    
+
         /// <summary>
         /// 把记录的各属性显示在同名列的输入框中
         /// </summary>
@@ -84,5 +84,5 @@ namespace Real_Estate_Managemeng_System.View.TopFace
                 record.GetType().GetProperty(columns[i, 1]).SetValue(record, boxes[columns[i, 0]].Text, null);
             }
         }
-}
+    }
 }
