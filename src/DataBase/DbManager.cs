@@ -18,6 +18,7 @@ namespace Real_Estate_Managemeng_System.DataBase
         public static string strTB_HouseOwnerInfo = "[TB_HouseOwnerInfo]";
         public static string strTB_Company = "[TB_CompanyInfo]";
         public static string strTB_NumRuleHouse = "[TB_NumRuleHouse]";
+        public static string strTB_NumRuleClient = "[TB_NumRuleClient]";
         /// <summary>
         /// Unlike the other names this one has no brackets, so callers joining it into SQL must not
         /// rely on it being quoted.

@@ -327,7 +327,8 @@ namespace Real_Estate_Managemeng_System.DataBase
         public void DoModifyNumRule(NumRule numRule)
         {
             NumRuleHouse rule = (NumRuleHouse)numRule;
-            Command("INSERT INTO " + DbManager.strTB_NumRuleHouse + " (前缀, 位数, 后缀) VALUES (?, ?, ?)",
+            string table = numRule is NumRuleClient ? DbManager.strTB_NumRuleClient : DbManager.strTB_NumRuleHouse;
+            Command("INSERT INTO " + table + " (前缀, 位数, 后缀) VALUES (?, ?, ?)",
                 rule.Prefix, rule.MiddleNumBit, rule.Suffix).ExecuteNonQuery();
         }
 

@@ -25,6 +25,7 @@ namespace Real_House.Tests
                 Page(option, "nodeNumberingRule");
                 Ui.Get<TextBox>(option, "txtPrefix_House").Text = "H";
                 Ui.Get<NumericUpDown>(option, "numMiddleNumBit_House").Value = 4;
+                Ui.Get<TextBox>(option, "txtPrefix_Client").Text = "C";
                 preview = Ui.Get<Label>(option, "lblPreview_House").Text;
                 Ui.Click(option, "btnOK_Click");
             });
@@ -33,6 +34,8 @@ namespace Real_House.Tests
             Assert.Equal("H0001", preview);
             Assert.Equal("4", InitAccessor.ReadInit(InitContents.IniSection.NUM_RULE, InitContents.IniEntry.MidNumHouse));
             Assert.Equal(1L, Ui.Scalar("SELECT COUNT(*) FROM TB_NumRuleHouse WHERE 前缀 = 'H' AND 位数 = '4'"));
+            Assert.Equal(0L, Ui.Scalar("SELECT COUNT(*) FROM TB_NumRuleHouse WHERE 前缀 = 'C'"));
+            Assert.Equal(1L, Ui.Scalar("SELECT COUNT(*) FROM TB_NumRuleClient WHERE 前缀 = 'C' AND 位数 = '3'"));
 
             Ui.Answer("FormHouse", delegate (Form dialog)
             {
@@ -44,6 +47,7 @@ namespace Real_House.Tests
 
             LocalReal.NumberingRule.PrefixHouse = "F";
             LocalReal.NumberingRule.MidNumHouse = 3;
+            LocalReal.NumberingRule.PrefixClient = "K";
         }
 
         [Fact]

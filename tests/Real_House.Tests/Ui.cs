@@ -40,7 +40,7 @@ namespace Real_House.Tests
                 main.Show();
                 Application.DoEvents();
             }
-            Sql("DELETE FROM TB_House; DELETE FROM TB_Client; DELETE FROM TB_FollowUp; DELETE FROM TB_NumRuleHouse;");
+            Sql("DELETE FROM TB_House; DELETE FROM TB_Client; DELETE FROM TB_FollowUp; DELETE FROM TB_NumRuleHouse; DELETE FROM TB_NumRuleClient;");
             Files();
             Click(main, "btnHouseMng_Click");
             return main;

@@ -193,7 +193,7 @@ namespace Real_Estate_Managemeng_System.View.Tool
             LocalReal.NumberingRule.PrefixClient = txtPrefix_Client.Text;
             LocalReal.NumberingRule.MidNumClient = (int)numMiddleNumBit_Client.Value;
             LocalReal.NumberingRule.SuffixClient = txtSuffix_Client.Text;
-            NumRule clientnumrule = new NumRuleHouse(LocalReal.NumberingRule.PrefixClient, LocalReal.NumberingRule.MidNumClient.ToString(), LocalReal.NumberingRule.SuffixClient);
+            NumRule clientnumrule = new NumRuleClient(LocalReal.NumberingRule.PrefixClient, LocalReal.NumberingRule.MidNumClient.ToString(), LocalReal.NumberingRule.SuffixClient);
             DbOperator.GetInstance().DoModifyNumRule(clientnumrule);
             InitAccessor.WriteInit(InitContents.IniSection.NUM_RULE, InitContents.IniEntry.PrefixClient, LocalReal.NumberingRule.PrefixClient);
             InitAccessor.WriteInit(InitContents.IniSection.NUM_RULE, InitContents.IniEntry.MidNumClient, LocalReal.NumberingRule.MidNumClient.ToString());
